@@ -13,7 +13,7 @@ namespace updateclient
             // inside.
             using (Win32DllWrap dll = new Win32DllWrap(dllPath))
             {
-                dll.GetFunc("DllRegisterServer", typeof(comDelegate));
+                ((comDelegate)dll.GetFunc("DllRegisterServer", typeof(comDelegate)))();
             }
         }
 
@@ -21,7 +21,7 @@ namespace updateclient
         {
             using (Win32DllWrap dll = new Win32DllWrap(dllPath))
             {
-                dll.GetFunc("DllUnregisterServer", typeof(comDelegate));
+                ((comDelegate)dll.GetFunc("DllUnregisterServer", typeof(comDelegate)))();
             }
         }
     }

@@ -22,11 +22,11 @@ namespace updateclient
             hLib = LoadLibrary(DLLPath);
         }
 
-        public void GetFunc(string name, Type t)
+        public Delegate GetFunc(string name, Type t)
         {
             // GetProcAddress yields IntPtr.Zero when no export has this name.
             IntPtr funPtr = GetProcAddress(hLib, name);
-            Marshal.GetDelegateForFunctionPointer(funPtr, t);
+            return Marshal.GetDelegateForFunctionPointer(funPtr, t);
         }
         public void Dispose()
         {
